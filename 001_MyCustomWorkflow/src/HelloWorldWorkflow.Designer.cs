@@ -1,0 +1,13 @@
+using System.Diagnostics;
+
+namespace MyCustomWorkflow
+{
+    public partial class HelloWorldWorkflow
+    {
+        [DebuggerNonUserCode]
+        private void InitializeComponent()
+        {
+            this.Name = "HelloWorldWorkflow";
+        }
+    }
+}
