@@ -1,12 +1,5 @@
 namespace MyCustomWorkflow
 {
-    using System.Configuration;
-    using System.Runtime.CompilerServices;
-    using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Serialization;
-    
-    
     /// <summary>
     /// Settings class whose one shared instance is built lazily on first read of DefaultInstance.
     /// </summary>
